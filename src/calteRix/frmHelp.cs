@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace calteRix
+{
+    public class frmHelp : Form
+    {
+
+    }
+}
