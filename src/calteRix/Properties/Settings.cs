@@ -38,5 +38,11 @@ namespace calteRix.Properties {
                 return ((bool)(this["useEmailHeader"]));
             }
         }
+        
+        public string licensebymac {
+            get {
+                return FingerPrint.Value();
+            }
+        }
     }
 }
