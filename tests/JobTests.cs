@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -19,7 +20,9 @@ namespace calteRix.Tests
                 CredentialManager loaded = new CredentialManager();
                 Assert.True(loaded.loadCredentials());
                 Assert.Equal(new[] { "127.0.0.1", "admin", "s3cret-pass" }, new[] { loaded._ip, loaded._username, loaded._password });
-                Assert.DoesNotContain("s3cret-pass", File.ReadAllText(credentialsFile));
+                string stored = File.ReadAllText(credentialsFile);
+                Assert.DoesNotContain("s3cret-pass", stored);
+                Assert.DoesNotContain(Convert.ToBase64String(Encoding.UTF8.GetBytes("s3cret-pass")), stored);
 
                 new CredentialManager().saveCredentials("127.0.0.1", "", "s3cret-pass");
                 Assert.False(new CredentialManager().loadCredentials());
