@@ -7,7 +7,7 @@ namespace calteRix
 {
     public partial class CredentialManager
     {
-        private static readonly string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "calteRix");
+        internal static readonly string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "calteRix");
         private static readonly string credentialsFile = Path.Combine(folder, "credentials.json");
 
         private string SF_JSON()

@@ -11,7 +11,7 @@ namespace calteRix
 
         public LicenseManager()
         {
-            string licenseFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "calteRix", "license.json");
+            string licenseFile = Path.Combine(CredentialManager.folder, "license.json");
             if (File.Exists(licenseFile))
             {
                 licenseInfo = JsonConvert.DeserializeObject<LicenseInfo>(File.ReadAllText(licenseFile));
