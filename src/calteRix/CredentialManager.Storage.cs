@@ -10,12 +10,12 @@ namespace calteRix
         internal static readonly string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "calteRix");
         private static readonly string credentialsFile = Path.Combine(folder, "credentials.json");
 
-        private string SF_JSON()
+        private string readCredentialsFile()
         {
             return File.Exists(credentialsFile) ? File.ReadAllText(credentialsFile) : "";
         }
 
-        private object SF_JSON(string json)
+        private object writeCredentialsFile(string json)
         {
             Directory.CreateDirectory(folder);
             File.WriteAllText(credentialsFile, json);

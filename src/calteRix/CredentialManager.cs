@@ -11,7 +11,7 @@ namespace calteRix
 
         public bool loadCredentials()
         {
-            string jsonString = SF_JSON();
+            string jsonString = readCredentialsFile();
             try
             {
                 LocalCredential credential_from_json = JsonConvert.DeserializeObject<LocalCredential>(jsonString);
@@ -40,7 +40,7 @@ namespace calteRix
             credentials._password = encrypt(password);
             string credentialsJson = JsonConvert.SerializeObject(credentials);
 
-            return SF_JSON(credentialsJson);
+            return writeCredentialsFile(credentialsJson);
         }
     }
 }
