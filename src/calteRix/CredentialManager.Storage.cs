@@ -15,7 +15,7 @@ namespace calteRix
             return File.Exists(credentialsFile) ? File.ReadAllText(credentialsFile) : "";
         }
 
-        private object writeCredentialsFile(string json)
+        private bool writeCredentialsFile(string json)
         {
             Directory.CreateDirectory(folder);
             File.WriteAllText(credentialsFile, json);
